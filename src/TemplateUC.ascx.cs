@@ -7,7 +7,6 @@ public class TemplateUC : UserControl
     protected TextBox txtTemplateName;
     protected TextBox txtTemplateDetails;
 
-    // A template is kept in App_Data as NAME.txt.
     public string CurrentTemplate
     {
         get { return txtTemplateName.Text.ToUpper().Trim(); }
