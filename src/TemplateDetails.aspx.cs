@@ -70,6 +70,9 @@ public class TemplateDetails : FT.BasePage, System.Web.SessionState.IRequiresSes
                 spnTemplateError.InnerHtml = "<li>Error occured while saving Template</li>";
             }
         }
+        catch (System.Threading.ThreadAbortException)
+        {
+        }
         catch (Exception ex)
         {
             ErrorLog.WriteLog("TemplateDetals.aspx", "btnSubmit_Click", GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
