@@ -41,7 +41,7 @@ public class TemplateDetails : FT.BasePage, System.Web.SessionState.IRequiresSes
                     {
                         // The address value is upper-cased and trimmed before use, so " abc "
                         // loads "ABC".
-                        templateUC.CurrentTemplate = Request.QueryString["TempName"].ToString().ToUpper().Trim();
+                        templateUC.CurrentTemplate = Request.QueryString["TempName"].ToUpper().Trim();
                         templateUC.DisplayTemplateDetailsonPageload();
                         return;
                     }
